@@ -91,7 +91,12 @@ namespace FAT_RootDir_Creator
         {
             // lastChar comes from the keyboard watchdog. Leaving by Tab commits and advances,
             // while leaving by mouse does not.
-            if (this.lastChar == (char)9) this.do_b_15(); // This is called when the user is moving on (by the TAB key)
+            if (this.lastChar == (char)9)
+            {
+                // One Tab commits once, though the commit hands the focus through b_15 again
+                this.lastChar = '\x0';
+                this.do_b_15(); // This is called when the user is moving on (by the TAB key)
+            }
         }
 
         private void b_15_CheckedChanged(object sender, EventArgs e)
@@ -109,8 +114,12 @@ namespace FAT_RootDir_Creator
             {
                 this.saveEntry();
 
-                // Go to the next character
-                if (!callFromAsciiCharNo) this.asciiCharacterNumber.Value++;
+                // Go to the next character; the last one stays
+                if (!callFromAsciiCharNo && this.asciiCharacterNumber.Value < MAX_CHAR)
+                {
+                    this.writtenToArray = true;
+                    this.asciiCharacterNumber.Value++;
+                }
 
                 // Select top-left box
                 this.b_14.Select();
@@ -145,7 +154,6 @@ namespace FAT_RootDir_Creator
             // Save the result
             this.font[(int)this.asciiNo, 0] = (byte)digit14To8;
             this.font[(int)this.asciiNo, 1] = (byte)digit8To0;
-            this.writtenToArray = true;
         }
 
         private void asciiCharacterNumber_ValueChanged(object sender, EventArgs e)
@@ -274,14 +282,16 @@ namespace FAT_RootDir_Creator
 
         private void btnNew_Click(object sender, EventArgs e)
         {
+            // Go to ASCII character 0
+            this.asciiCharacterNumber.Value = 0;
+
             for (int i = 0; i <= MAX_CHAR; i++)
             {
                 this.font[i, 0] = 0;
                 this.font[i, 1] = 0;
             }
-
-            // Go to ASCII character 0
-            this.asciiCharacterNumber.Value = 0;
+            this.showEntry();
+            this.b_14.Select();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
