@@ -41,7 +41,10 @@ namespace FAT_RootDir_Creator
             {
                 Thread.Sleep(100);
             }
-            AuxiliaryFunctions.KeyboardWatchdog_KeyChangedEvent += delegate (char key) { this.lastChar = key; };
+            Action<char> keyChanged = delegate (char key) { this.lastChar = key; };
+            AuxiliaryFunctions.KeyboardWatchdog_KeyChangedEvent += keyChanged;
+            // The static event lets go of the form when it is disposed
+            this.Disposed += delegate { AuxiliaryFunctions.KeyboardWatchdog_KeyChangedEvent -= keyChanged; };
 
             // Add controls to the array
             boxes[0] = b_0;
@@ -317,6 +320,7 @@ namespace FAT_RootDir_Creator
                 }
                 File.WriteAllBytes(sfd.FileName, data.ToArray());
             }
+            sfd.Dispose();
         }
 
         private void btnLoad_Click(object sender, EventArgs e)
@@ -355,6 +359,7 @@ namespace FAT_RootDir_Creator
                 this.showEntry();
                 this.b_14.Select();
             }
+            ofd.Dispose();
         }
     }
 }
