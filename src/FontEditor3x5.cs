@@ -137,7 +137,7 @@ namespace FAT_RootDir_Creator
         private void saveEntry()
         {
             // Calculate the font data from the displayed boxes
-            int digit14To8 = this.check(b_15) * 128
+            int bits15To8 = this.check(b_15) * 128
                 + this.check(b_14) * 64
                 + this.check(b_13) * 32
                 + this.check(b_12) * 16
@@ -145,7 +145,7 @@ namespace FAT_RootDir_Creator
                 + this.check(b_10) * 4
                 + this.check(b_9) * 2
                 + this.check(b_8);
-            int digit8To0 = this.check(b_7) * 128
+            int bits7To0 = this.check(b_7) * 128
                 + this.check(b_6) * 64
                 + this.check(b_5) * 32
                 + this.check(b_4) * 16
@@ -155,8 +155,8 @@ namespace FAT_RootDir_Creator
                 + this.check(b_0);
 
             // Save the result
-            this.font[(int)this.asciiNo, 0] = (byte)digit14To8;
-            this.font[(int)this.asciiNo, 1] = (byte)digit8To0;
+            this.font[(int)this.asciiNo, 0] = (byte)bits15To8;
+            this.font[(int)this.asciiNo, 1] = (byte)bits7To0;
         }
 
         private void asciiCharacterNumber_ValueChanged(object sender, EventArgs e)
@@ -181,8 +181,8 @@ namespace FAT_RootDir_Creator
         private void showEntry()
         {
             // Get the data
-            int digit14To8 = this.font[(int)this.asciiCharacterNumber.Value, 0];
-            int digit8To0 = this.font[(int)this.asciiCharacterNumber.Value, 1];
+            int bits15To8 = this.font[(int)this.asciiCharacterNumber.Value, 0];
+            int bits7To0 = this.font[(int)this.asciiCharacterNumber.Value, 1];
 
             // Display the result
             this.updateViaShow = true;
@@ -190,11 +190,11 @@ namespace FAT_RootDir_Creator
             {
                 // Bit i of byte 1 drives boxes[i], which mirrors the packing in saveEntry.
                 // Changing one mapping without the other swaps pixels on save and load.
-                this.boxes[i].Checked = (digit8To0 & (1 << i)) < 1 ? false : true;
+                this.boxes[i].Checked = (bits7To0 & (1 << i)) < 1 ? false : true;
             }
             for (int i = 8; i < 16; i++)
             {
-                this.boxes[i].Checked = (digit14To8 & (1 << (i - 8))) < 1 ? false : true;
+                this.boxes[i].Checked = (bits15To8 & (1 << (i - 8))) < 1 ? false : true;
             }
             this.updateViaShow = false;
         }
