@@ -83,7 +83,7 @@ namespace FAT_RootDir_Creator
 
         private void b_15_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == '\r')
             {
                 // Enter pressed
                 this.do_b_15();
@@ -94,7 +94,7 @@ namespace FAT_RootDir_Creator
         {
             // lastChar comes from the keyboard watchdog. Leaving by Tab commits and advances,
             // while leaving by mouse does not.
-            if (this.lastChar == (char)9)
+            if (this.lastChar == '\t')
             {
                 // One Tab commits once, though the commit hands the focus through b_15 again
                 this.lastChar = '\x0';
